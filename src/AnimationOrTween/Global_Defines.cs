@@ -1,0 +1,733 @@
+/// <summary>
+/// Every member has an explicit number, running from 0 to 429 with no gaps or repeats. The number
+/// is the identifier, so a member may be renamed or moved in the text. Changing or reusing a number
+/// makes it name a different parameter. New entries take 430 and up.
+/// </summary>
+public enum ParameterEnum{
+	/// <summary>
+	/// HIT_BASE holds 0, so a ParameterEnum that was never assigned, or default(ParameterEnum),
+	/// reads as HIT_BASE.
+	/// </summary>
+	HIT_BASE = 0,
+	CRI_BASE = 1,
+	CRI_ADD_RATE = 2,
+	NEGATIVE_CRI_ADD_RATE = 3,
+	FIGHT_SEC = 4,
+	ELEMENT_ADD_RATE = 5,
+	EVIL_INFLUENCE_ATK = 6,
+	EVIL_INFLUENCE_THROWN_ATK = 7,
+	FEVER_INFLUENCE_ATK = 8,
+	FEVER_INFLUENCE_THROWN_ATK = 9,
+	FEVER_ADD_HIT_CRITAL = 10,
+	FEVER_ADD_ROLL_DODGE = 11,
+	FEVER_LAUNCH = 12,
+	FEVER_LAUNCH_BASE_COST = 13,
+	FEVER_LAUNCH_ARENA_RATE = 14,
+	FEVER_TIMES = 15,
+	INITIAL_DAMAGE_MIN = 16,
+	EVIL_INFLUENCE_TRIGGER_HP_RATE = 17,
+	HP_CHANGE_AFFECT = 18, //HP變化影響（每X.X％）提高/降低1 HIT/CRI
+	MOVE_SPEED_CONVERT = 19,
+	DAMAGE_FLOATING_RATE = 20, //總傷害浮動
+	/// <summary>
+	/// The partner slice amounts form an unbroken run where rank n is 20 + n, so rank 1 is 21 and
+	/// rank 12 is 32. Arithmetic on the rank holds only while the twelve stay consecutive.
+	/// </summary>
+	SLICE_ITEM_AMOUNT_PARTNER_RANK1 = 21,
+	SLICE_ITEM_AMOUNT_PARTNER_RANK2 = 22,
+	SLICE_ITEM_AMOUNT_PARTNER_RANK3 = 23,
+	SLICE_ITEM_AMOUNT_PARTNER_RANK4 = 24,
+	SLICE_ITEM_AMOUNT_PARTNER_RANK5 = 25,
+	SLICE_ITEM_AMOUNT_PARTNER_RANK6 = 26,
+	SLICE_ITEM_AMOUNT_PARTNER_RANK7 = 27,
+	SLICE_ITEM_AMOUNT_PARTNER_RANK8 = 28,
+	SLICE_ITEM_AMOUNT_PARTNER_RANK9 = 29,
+	SLICE_ITEM_AMOUNT_PARTNER_RANK10 = 30,
+	SLICE_ITEM_AMOUNT_PARTNER_RANK11 = 31,
+	SLICE_ITEM_AMOUNT_PARTNER_RANK12 = 32,
+	/// <summary>
+	/// Equipment slices follow the same pattern with rank n at 32 + n, e.g. rank 7 is 39.
+	/// </summary>
+	SLICE_ITEM_AMOUNT_EQUIPMENT_RANK1 = 33,
+	SLICE_ITEM_AMOUNT_EQUIPMENT_RANK2 = 34,
+	SLICE_ITEM_AMOUNT_EQUIPMENT_RANK3 = 35,
+	SLICE_ITEM_AMOUNT_EQUIPMENT_RANK4 = 36,
+	SLICE_ITEM_AMOUNT_EQUIPMENT_RANK5 = 37,
+	SLICE_ITEM_AMOUNT_EQUIPMENT_RANK6 = 38,
+	SLICE_ITEM_AMOUNT_EQUIPMENT_RANK7 = 39,
+	SLICE_ITEM_AMOUNT_EQUIPMENT_RANK8 = 40,
+	SLICE_ITEM_AMOUNT_EQUIPMENT_RANK9 = 41,
+	SLICE_ITEM_AMOUNT_EQUIPMENT_RANK10 = 42,
+	SLICE_ITEM_AMOUNT_EQUIPMENT_RANK11 = 43,
+	SLICE_ITEM_AMOUNT_EQUIPMENT_RANK12 = 44,
+	/// <summary>
+	/// Evolve costs continue straight after the slice runs, with rank n at 44 + n, e.g. rank 12 is
+	/// 56.
+	/// </summary>
+	EVOLVE_COST_AMOUNT_EQUIPMENT_RANK1 = 45,
+	EVOLVE_COST_AMOUNT_EQUIPMENT_RANK2 = 46,
+	EVOLVE_COST_AMOUNT_EQUIPMENT_RANK3 = 47,
+	EVOLVE_COST_AMOUNT_EQUIPMENT_RANK4 = 48,
+	EVOLVE_COST_AMOUNT_EQUIPMENT_RANK5 = 49,
+	EVOLVE_COST_AMOUNT_EQUIPMENT_RANK6 = 50,
+	EVOLVE_COST_AMOUNT_EQUIPMENT_RANK7 = 51,
+	EVOLVE_COST_AMOUNT_EQUIPMENT_RANK8 = 52,
+	EVOLVE_COST_AMOUNT_EQUIPMENT_RANK9 = 53,
+	EVOLVE_COST_AMOUNT_EQUIPMENT_RANK10 = 54,
+	EVOLVE_COST_AMOUNT_EQUIPMENT_RANK11 = 55,
+	EVOLVE_COST_AMOUNT_EQUIPMENT_RANK12 = 56,
+	PARTNER_TO_SLICE = 57,  //吞忠誠度要多少經驗值才會得到裝備碎片
+	EQUIPMENT_TO_SLICE = 58,//吞忠誠度要多少經驗值才會得到寶物碎片
+	
+	MAX_STAR_RANK = 59,
+	MAX_KNIGHT_LEVEL = 60,
+	MAX_PARTNER_LEVEL = 61,
+	RESISTANT_MAX = 62,
+	BUFF_TIME_ADJUST = 63,
+	SPEED_STANDARD = 64,
+	POWER_HP_ADJUST = 65,
+	POWER_FIGHT_TIME = 66,
+	WEIGHT_DPS = 67,
+	WEIGHT_EPS = 68,
+	AP_LEVEL_UP = 69,
+	AP_LOGIN_BONUS = 70,
+	AP_RECOVER_SEC = 71,
+	AP_EXCHANGE_PLAYER_EXP = 72,
+	AP_MAX = 73,
+	LP_MAX = 74,
+	BUY_AP_COST = 75,
+	SP_REG_VALUE = 76,
+	SP_REG_VALUE_HURT = 77,
+	SP_REG_VALUE_SEC = 78,
+	TEMPER_LOCK_COST_RATE = 79,
+	TREASURE_REFINE_SLICE_VALUE = 80,
+	
+	//PVP
+	PVP_DAMAGE_RATE = 81,
+	PVP_ATK_RATE = 82,
+	
+	//武將腳色 - 物品類型
+	COIN_ID_SILVER = 83,
+    COIN_ID_DIAMOND = 84,
+    COIN_ID_FRIENDSHIP = 85,
+    COIN_ID_HONOR = 86,
+    COIN_ID_TRIAL = 87,
+    COIN_ID_PURIFY = 88,
+    COIN_ID_REFRESH_SHOP_TICKET = 89,
+    COIN_ID_LEAGUE = 90,
+    POINT_ID_AP = 91,
+    POINT_ID_TP = 92,
+    POINT_ID_BP = 93,
+    POINT_ID_IP = 94,
+    POINT_ID_CP = 95,
+    POINT_ID_GP = 96,
+    POINT_ID_LP = 97,
+    TICKET_ID_CHALLENGE = 98,
+    TICKET_ID_RAIDS = 99,
+    TICKET_ID_OPENING = 100,
+    TICKET_ID_GENERAL_GASHAPON = 101,
+    TICKET_ID_ACTIVITIES_GASHAPON = 102,
+    TICKET_ID_CD_CLEAR = 103,
+    TICKET_ID_CLOVER = 104,
+    TICKET_ID_GENERIC_CRYSTAL = 105,
+	//Undress召集令
+	TICKET_ID_UNDRESS = 106,
+	//鉆石召IP 抽獎券 
+	TICKET_ID_EQUIP_TEN_GASHAPON = 107,
+	TICKET_ID_CHARACTER_TEN_GASHAPON = 108, 
+	
+	LEADER_BOARD_PARTNER_RANK = 109,
+	LEADER_BOARD_PARTNER_EXP = 110,
+	LEADER_BOARD_TALENT_LEVEL = 111,
+	LEADER_BOARD_TALENT_RANK = 112,
+	LEADER_BOARD_TREASURE_SLICE = 113,
+	LEADER_BOARD_TREASURE_DIAMOND = 114,
+	LEADER_BOARD_BUY_BP = 115,
+	LEADER_BOARD_ARENA_WIN = 116,
+	LEADER_BOARD_ARENA_LOSE = 117,
+	LEADER_BOARD_BUY_CP = 118,
+	/// <summary>
+	/// Team size n maps to 117 + n, giving 119 to 121 for sizes 2 to 4. Result stars n map to 124 +
+	/// n.
+	/// </summary>
+	LEADER_BOARD_COBATTLE_TEAM_MEMBER_2 = 119, //主+夥伴2人
+	LEADER_BOARD_COBATTLE_TEAM_MEMBER_3= 120, //主+夥伴3人
+	LEADER_BOARD_COBATTLE_TEAM_MEMBER_4 = 121, //主+夥伴4人
+	LEADER_BOARD_COBATTLE_USE_MONEY_BUFF = 122, //消耗金錢BUFF
+	LEADER_BOARD_COBATTLE_USE_ECOIN_BUFF = 123, //消耗軍徽BUFF
+	LEADER_BOARD_COBATTLE_USE_ALL_BUFF_BONUS = 124, //使用全部BUFF獎勵
+	LEADER_BOARD_COBATTLE_RESULT_STAR_1 = 125, //通關星數1星
+	LEADER_BOARD_COBATTLE_RESULT_STAR_2 = 126, //通關星數2星
+	LEADER_BOARD_COBATTLE_RESULT_STAR_3 = 127, //通關星數3星
+	LEADER_BOARD_COBATTLE_CAPTAIN_BONUS = 128, //隊長加成次數
+	LEADER_BOARD_BUY_IP = 129,
+	LEADER_BOARD_INFINITE_SCORE = 130,
+	LEADER_BOARD_LEAGUE = 131,
+	LEADER_BOARD_LEAGUE_FEAST = 132,
+	LEADER_BOARD_TERRITORY_WAR_SCORE = 133,
+	
+	/* 成就需要排行榜紀錄
+	mission：
+		戰役累計通關數
+		戰役累計3星數
+		戰役累計徹底通關數	
+	
+	print：
+		獲得白色進化素材
+		獲得綠色進化素材
+		獲得藍色進化素材
+		獲得紫色進化素材
+		獲得粉色進化素材
+		獲得橘色進化素材
+	鑒定則紀錄成功與成功數
+		*/
+	LEADER_BOARD_MISSION_ONCE = 134,
+	LEADER_BOARD_MISSION_NORMAL_FULL_STAR = 135,
+	LEADER_BOARD_MISSION_HARD_FULL_STAR = 136,
+	LEADER_BOARD_MISSION_NORMAL_COMPLETE = 137,
+	LEADER_BOARD_MISSION_HARD_COMPLETE = 138,
+	
+	/// <summary>
+	/// The six colours take 139 to 144 in the same order the block comment above lists them.
+	/// </summary>
+	LEADER_BOARD_EQUIP_WHITE = 139 ,
+	LEADER_BOARD_EQUIP_GREEN = 140 ,
+	LEADER_BOARD_EQUIP_BLUE = 141 ,
+	LEADER_BOARD_EQUIP_PURPLE = 142 ,
+	LEADER_BOARD_EQUIP_PINK = 143 ,
+	LEADER_BOARD_EQUIP_ORANGE = 144 ,
+	
+	LEADER_BOARD_APPRAISAL_NORMAL = 145 ,
+	LEADER_BOARD_APPRAISAL_ADVANCED = 146 ,
+	
+	LEADER_BOARD_GASHAPON_FRIENDSHIP = 147, //中式求籤抽
+	LEADER_BOARD_GASHAPON_DIAMOND_SINGAL = 148, //中式求籤抽公告:鑽石單抽
+	LEADER_BOARD_GASHAPON_DIAMOND_TEN = 149, //中式求籤抽公告:鑽石十抽
+	LEADER_BOARD_SPEND_DIAMOND = 150, //累積消耗鑽石
+	
+	ARENA_MAX_COUNTINU_WIN_TIME = 151,
+	ARENA_RANKPOINT_ADD = 152,
+	ARENA_RANKPOINT_SUB = 153,
+	ARENA_RANK_POINT_STRAIGHT_WIN_ADD = 154,
+	ARENA_RANK_POINT_STRAIGHT_WIN_FIND = 155,
+	ARENA_RANK_POINT_STRAIGHT_LOSE_FIND = 156,
+	ARENA_RANK_POINT_SEARCH = 157,
+	ARENA_RANK_POINT_WIN_SECONDARY_FIND = 158,
+	ARENA_MAX_RANK_POINT = 159,
+	ARENA_MIN_RANK_POINT = 160,
+	ARENA_PAIR_NUMBER = 161,
+	ARENA_REFRESH_MATCH_TIME = 162,
+	ARENA_REFRESH_COST = 163,
+	ARENA_REFRESH_COST_TYPE = 164,
+	ARENA_MAX_PVP_COIN = 165,
+	ARENA_PVP_COIN_ADD_TIME = 166,
+	ARENA_SYSTEM_PARAMATER_KEY = 167,
+	ARENA_SYSTEM_KEY = 168,
+	ARENA_MAX_BUY_BP_TIMES = 169,
+	ARENA_RESET_INTERVAL_TIME = 170,
+	ARENA_RANK_POINT_WIN_INFERIOR_OPPONENT = 171,
+	
+	INFINITE_RECOVER_MIN = 172,               //無限殲滅戰體力回復單位最小值 單位是血量(total hp)
+	INFINITE_TICKET_REQUIRE_COUNT = 173,      //無限殲滅戰複活卷 單位是血量(total hp)
+	INFINITE_PURIFY_REQUIRE_COUNT = 174,      //無限殲滅戰清潔劑 單位是血量(total hp)
+	INFINITE_SCORE_ITEM_AMOUNT_MIN = 175,     //無限殲滅戰最小分數系統
+	INFINITE_SCORE_ITEM_AMOUNT_MAX = 176,     //單次下殲滅戰最少球數（分數系統)
+	INFINITE_SCORE_BALL = 177,           //無限殲滅戰單次下殲滅戰最大球數（分數系統)
+	INFINITE_SCOREBUFF_TIME = 178,            //單次下殲滅戰的BUFF加倍時間ｓ
+	INFINITE_ROUND_COUNT = 179,
+	INFINITE_ROUND_TIME = 180,
+	//Lucky Coin (ParameterEnum)
+	LUCKY_COIN = 181,
+	DOUBLE_COST = 182,//二倍幸運硬幣需求 暫時不用
+	SINGLE_EMBEDDED_RATE = 183, // 一倍幸運，中出機率
+	DOUBLE_EMBEDDED_RATE = 184, // 二倍幸運，中出機率
+	TRIPLE_EMBEDDED_RATE = 185, // 三倍幸運，中出機率
+	/// <summary>
+	/// Rarity n maps to 185 + n, e.g. rarity 6 is 191.
+	/// </summary>
+	EMBEDDED_AMOUNT_RARE1 = 186,
+	EMBEDDED_AMOUNT_RARE2 = 187,
+	EMBEDDED_AMOUNT_RARE3 = 188,
+	EMBEDDED_AMOUNT_RARE4 = 189,
+	EMBEDDED_AMOUNT_RARE5 = 190,
+	EMBEDDED_AMOUNT_RARE6 = 191,
+
+	//Generating Magic Eyes (ParameterEnum)
+	ADD_ABILITY_ONCE_RATE = 192,
+	ADD_ABILITY_TWICE_RATE = 193,
+	ADD_ABILITY_THRICE_RATE = 194,
+	ADD_ABILITY_ONCE_RATE_HIGH = 195,
+	ADD_ABILITY_TWICE_RATE_HIGH = 196,
+	ADD_ABILITY_THRICE_RATE_HIGH = 197,
+	
+	TICKET_ID_GENERAL_IDENTIFICATION = 198,
+	TICKET_ID_ADVANCED_IDENTIFICATION = 199,
+	
+	//錘子
+	TICKET_ID_HAMMER1 = 200,
+	TICKET_ID_HAMMER2 = 201,
+	TICKET_ID_HAMMER3 = 202,
+	HAMMER1_RARE_MAX = 203,
+	HAMMER2_RARE_MAX = 204,
+	HAMMER3_RARE_MAX = 205,
+	
+	//store
+	STORE_VIP_LEVEL_STINT			= 206,
+	STORE_REFRESH_TIME				= 207,
+	STORE_WAITING_VOICE_TIME		= 208,
+	/// <summary>
+	/// ITEM_TYPE_* is not one range. It covers 209 to 226 here, then ITEM_TYPE_GEM_CLOSE,
+	/// ITEM_TYPE_ACTIVITY_ITEM and ITEM_TYPE_ACTIVITY_TICKET at 427 to 429. A bounds check of
+	/// 209..226 leaves those three out.
+	/// </summary>
+	ITEM_TYPE_COIN = 209,
+	ITEM_TYPE_POINT = 210,
+	ITEM_TYPE_DROP_ITEM = 211,
+	ITEM_TYPE_GEM = 212,
+	ITEM_TYPE_MATERIAL = 213,
+	ITEM_TYPE_EXPBOOK = 214,
+	ITEM_TYPE_SLICE_PARTNER = 215,
+	ITEM_TYPE_TALENT_CRYSTAL = 216,
+	ITEM_TYPE_EQUIPMENT = 217,
+	ITEM_TYPE_SLICE_EQUIPMENT = 218,
+	ITEM_TYPE_TREASURE = 219,
+	ITEM_TYPE_SLICE_TREASURE = 220,
+	ITEM_TYPE_HALLOWS = 221,
+	ITEM_TYPE_SLICE_PET = 222,
+	ITEM_TYPE_TICKET = 223,
+	ITEM_TYPE_EFFECT = 224,
+	ITEM_TYPE_GOODS  = 225,
+	ITEM_TYPE_PARTNER = 226,
+
+	//EFFECT
+	ITEM_EFFECT_AP_RECOVER = 227,
+	ITEM_EFFECT_TP_RECOVER = 228,
+	ITEM_EFFECT_BP_RECOVER = 229,
+	ITEM_EFFECT_IP_RECOVER = 230,
+	ITEM_EFFECT_CP_RECOVER = 231,
+	ITEM_EFFECT_GP_RECOVER = 232,
+	ITEM_EFFECT_LP_RECOVER = 233,
+	ITEM_EFFECT_WP_RECOVER = 234,
+	ITEM_EFFECT_BSP_RECOVER = 235,
+	ITEM_EFFECT_MISSION_MAIN_LINE = 236,
+	ITEM_EFFECT_MISSION_NORMAL = 237,
+	ITEM_EFFECT_KNIGHTS_EXP = 238,
+	ITEM_EFFECT_BATTLE_SCORE_RATE = 239,
+	
+	//五行經驗加成
+	EXP_ADDITION_EARTH = 240,
+	EXP_ADDITION_WATER = 241,
+	EXP_ADDITION_FIRE = 242,
+	EXP_ADDITION_WIND = 243,
+	
+	ITEM_EFFECT_CHEST                           = 244,
+	ITEM_EFFECT_SLIVER_COIN                     = 245,
+	ITEM_EFFECT_LEAGUE_COIN                     = 246,
+	ITEM_EFFEC_VIP_EXP_ADDITION                 = 247,
+	ITEM_EFFECT_LEAGUE_FUND                     = 248,
+	ITEM_EFFECT_DEMAND_BOX                      = 249,
+	ITEM_EFFECT_LEAGUE_EXP                      = 250,
+	ITEM_EFFECT_REVOLUTION_STONE                = 251,
+	ITEM_EFFECT_WEEKLY_MEDAL                    = 252,
+
+	RAIDS_TICKET_DROP_EXPBOOK                   = 253,
+	REWARD_LUCKY_COIN_PROBABILITY                 = 254,
+	REWARD_LUCKY_ITEM_PROBABILITY                 = 255,
+
+	/// <summary>
+	/// NULLITEM is 256, not 0, so comparing a value against zero does not detect it.
+	/// </summary>
+	NULLITEM                                       = 256,
+	/// <summary>
+	/// The cost for experience book level n is 256 + n, e.g. level 3 is 259.
+	/// </summary>
+	EXPBOOK_COST_LV1   = 257, 
+	EXPBOOK_COST_LV2   = 258,
+	EXPBOOK_COST_LV3   = 259,
+	EXPBOOK_COST_LV4   = 260,
+	EXPBOOK_COST_LV5   = 261,
+	EXPBOOK_COST_LV6   = 262,
+	EXPBOOK_COST_LV7   = 263,
+	EXPBOOK_COST_LV8   = 264,
+	EXPBOOK_RATE_SUCCESS   = 265,
+	EXPBOOK_RATE_GREATSUCCESS   = 266,
+	EXPBOOK_RATE_SUPERSUCCESS   = 267,
+	EXPBOOK_RATE_ELEMENT   = 268,
+
+// Angeleyes
+	ANGEL_EYE_QUICKEN_PURIFY_DIAMOND_COST  = 269,
+	ANGEL_EYE_QUICKEN_PURIFY_TICKET_COST   = 270,
+	ANGEL_EYE_PURIFY_PARTNER_AMOUNT        = 271,
+	ANGEL_EYE_PURIFY_TICKET_COST           = 272,
+	ANGEL_EYE_TREASURE_WREST_TIMES         = 273,
+	ANGEL_EYE_CHEST_KEY_PRICE              = 274,
+	ANGEL_EYE_PURIFY_PARTNER_REQUIREMENT_LV = 275,
+	ANGEL_EYE_CHEST_KEY_ID                 = 276,
+	ANGEL_EYE_PURIFY_TIME                  = 277,
+	ANGEL_EYE_QUICKEN_PURIFY_TIME          = 278,
+    REWARD_LUCKY_PROBABILITY			   = 279,//获得一般道具的概率
+	REWARD_LUCKY_DIAMOND                   = 280,//获得钻石的归率
+	REWARD_LUCKY_METERIAL_RATIO            = 281,//材料转换的比例
+	FIRST_NODE_ID                          = 282,
+	MARQUEE_INTERVAL_TIME                  = 283,
+	MARQUEE_INTERVAL_TIME_DEAFAULT         = 284,
+	MARQUEE_PLAYER_LEVEL                   = 285,
+
+	RAIDS_TEN_TIMES_REQUIREMENT_LV         = 286,
+	RAIDS_TEN_TIMES_REQUIREMENT_VIP        = 287,
+//trail
+	TRIAL_STANDARD_FLOOR                   = 288, //試煉之塔
+	TRIAL_ENHANCE_RATIO                    = 289,//强化比例
+	TRIAL_HP_RECOVER_ITEMID                = 290, //血量回復道具
+	TRIAL_SP_RECOVER_ITEMID                = 291,//怒气恢复道具
+	TRIAL_REEXPLORE_COST_1                 = 292,//重置销耗金钱方式
+	TRIAL_REEXPLORE_COST_2                 = 293,//以体力为代价的销耗方式
+	
+	ADD_FRIEND_POINT_STRANGER              = 294, //友情点 加陌生人 1 友情点
+	ADD_FRIEND_POINT_FRIEND                = 295, //友情点 加好友   2 友情点 
+	ADD_FRIEND_POINT_GIFT                  = 296, //友情点 送礼物   2 友情点
+	BATTLE_FRIEND_ULT_CD                   = 297,
+	
+	DAILY_LIMIT_MISSION_EXPLORE_TIMES      = 298,//困难關卡
+	HARD_MISSION_EXPLORE_TIMES             = 299,
+	HARD_MISSION_RESET_TIMES = 300,
+	INVITE_CODE_REWARD_REQUIREMENT_LEVEL  = 301,
+
+	PLAYER_NAME_MAX_CHARACTER           = 302,
+	LEAGUE_NAME_MAX_CHARACTER           = 303,
+	LEAGUE_DESCRIPTION_MAX_CHARACTER          = 304,
+	LEAGUE_ANNOUNCEMENT_MAX_CHARACTER       = 305,
+	AP_RECOVER_ITEM_1                  = 306,
+	AP_RECOVER_ITEM_2 = 307 ,
+	AP_RECOVER_ITEM_3 = 308 ,
+
+	TUTORIAL_PROGRESS_FOR_BUSINESSMAN = 309,
+	REQUIREMENT_LEVEL_FOR_BUSINESSMAN = 310,
+	STAY_TIME_FOR_BUSINESSMAN           = 311,
+
+	KEEP_ALIVE_TIMEOUT = 312,
+
+	SYSTEM_INIT_TIME  = 313, // EVENT START TIME
+
+	FRIEND_POINT_DAILY_LIMIT = 314,
+
+	//公會
+	LEAGUE_RESEARCH_OPEN_COST = 315, //公會研究所開啟花費
+	LEAGUE_JOIN_HEGEMONIC_WAR_COST= 316, //公會戰參加花费
+	LEAGUE_JOIN_TERRITORY_WAR_COST = 317, //公會戰参加花费
+	LEAGUE_CREAT_COST = 318, //创立公会花费
+	LEAGUE_REFRESH_MISSION_COST= 319, //刷新任务花费
+	LEAGUE_FEAST_OPENING_HOURS_ON = 320, //公会宴会开启时间
+	LEAGUE_FEAST_OPENING_HOURS_OFF = 321, //公会宴会关闭时间
+	LEAGUE_FEAST_TIME = 322, //公會宴會儲存時間
+	LEAGUE_APPLICATION_MAX = 323, //公會的訪客上限
+
+  	LEAGUE_FUNTION_OPEN_RESEARCH       =324,    //公會研究所開啟  0->不開啟 1->開啟
+  	LEAGUE_FUNTION_OPEN_MISSION        =325,    //公會任務開啟
+  	LEAGUE_FUNTION_OPEN_FEAST          =326,    //公會宴會開啟
+  	LEAGUE_FUNTION_OPEN_BOSSBATTLE     =327,    //公會BOSS戰開啟
+  	LEAGUE_FUNTION_OPEN_TERRITORYWAR   =328,    //公會戰開啟
+
+//領土戰勝利場次積分
+  	TERRITORYWAR_SCORE_WIN             =329,
+  	TERRITORYWAR_SCORE_DRAW            =330,
+  	TERRITORYWAR_SCORE_LOSE            =331,
+  	TERRITORYWAR_SCORE_NOJOIN          =332,
+  	TERRITORYWAR_RANK_COUNTTIMES_RECORD=333,
+  	TERRITORYWAR_RANK_COUNTTIMES__RESOURE =334,
+  	TERRITORYWAR_MVP_SCORE_BATTLE_LAUNCH=335,
+  	TERRITORYWAR_MVP_SCORE_STRONGHOLD  =336,
+  	TERRITORYWAR_MVP_SCORE_LAND        =337,
+  	TERRITORYWAR_MVP_SCORE_BATTLE_WIN  =338,
+  	TERRITORYWAR_MVP_SCORE_DEFENCE_WIN =339,
+  	TERRITORYWAR_MVP_SCORE_DEFENCE_REWARD=340,
+	
+//領土戰物資數值
+	TERRITORYWAR_WP_ADD                =341, //戰力加成
+	TERRITORYWAR_WP_ADD_TIME           =342, //戰力加成時間
+	TERRITORYWAR_WP_EXCHANG_RATE       =343, //戰力點轉換比率
+	TERRITORYWAR_WP_LIMIT              =344, //當前公會戰力點限額，以後宴會提升戰力點上限
+	TERRITORYWAR_WP_RECOVER_COST       =345, //宴会(戰力点恢复)，每点戰力点的花费数
+	
+//領土戰
+	TERRITORYWAR_PAIRED_GROUP          =346, //領土戰 兌戰組數
+	TERRITORYWAR_BONUS_NUMBER          =347, //領土戰 獎勵份數
+	TERRITORYWAR_BONUS_LEAGUECOIN      =348, //領土戰獎勵軍用徽章數
+	
+	TERRITORYWAR_WINNER_BONUS_RATE_CRI =349, //布局提升數值
+	TERRITORYWAR_WINNER_BONUS_RATE_DODGE =350, //布局提升數值
+	
+	//partner strength and power value floating rate 
+	PARTNER_POWER_FLOATING_RATE = 351,
+	
+	SELECTIVE_KIT_LEVEL_TIME = 352,             //强化关卡的次数
+	SELECTIVE_KIT_DIAMOND_TIME = 353,                 //钻石道具可购买的次数
+	SELECTIVE_KIT_MATERIAL_TIME = 354,                 //材料道具可购买的次数
+	SELECTIVE_KIT_MATERIAL_BUY_LIMIT = 355,                 //每选择包购买材料狗的上限
+	SELECTIVE_KIT_MATERIAL_TRIGGER_CHANCE = 356,                 	              //触发进化素材的机率
+
+	VIP_EXP_DIAMOND_CONVERSION  =357,            //VIP經驗值每  X  花費鑽石數x
+	CHALLENGE_TICKET_DIAMOND_PRICE =358,                 //挑战兵临城下开启方式":"点选“兵临城下”按键后弹窗选择开启方式-不足钻石支付界面"  
+	FLIP_GAME_GET_MAX = 359,
+	
+	//VIP經驗值每  X  花費鑽石數x
+	DIAMOND_TO_VIP_EXP_RATIO = 360,
+	TRUE_DIAMOND_TENTURN_BONUS_TIMES = 361,
+	DEFAULT_MAIL_ATTACHMENT_DROP_ID = 362,
+	EQUIPMENT_LEVELUP_INTERVAL = 363,
+        //增加三个种抽奖卷　
+	TICKET_ID_THREE_STAR_GASHAPON = 364,
+	TICKET_ID_TWO_STAR_GASHAPON = 365,
+	TICKET_ID_ONE_STAR_GASHAPON = 366,	
+	
+	GROWING_UP_DIAMOND_VIP_LEVEL = 367,
+	GROWING_UP_DIAMOND_PLAYER_LEVEL = 368,
+	GROWING_UP_DIAMOND_PRICE = 369,
+	FEEDBACK_DIAMOND_MAX = 370,
+	FEEDBACK_PROPORTION = 371,
+	FEEDBACK_DEADLINE = 372,
+	
+	POINT_ID_WP = 373,
+	TICKET_ID_WP_RECOVER_SMALL = 374,
+	TICKET_ID_WP_RECOVER_MEDIUN = 375,
+	TICKET_ID_WP_RECOVER_BIG = 376,
+	EQUIPCOVER_BASEDISCOUNT = 377,
+	EQUIPCOVER_RANK_TO_POWERLEVEL = 378,
+	
+	EQUIPMENT_COUNT_LIMIT = 379,
+	TERRITORYWAR_REQUEST_TIME = 380, //申请战时间
+	
+	//以下是Gacha that separate from player
+	//1.Partner Gacha
+	LEADER_BOARD_ACTIVITY_PARTNER_RANK_ONE_STAR = 381, // 繁體:單星武將個數
+	LEADER_BOARD_ACTIVITY_PARTNER_RANK_TWO_STAR = 382, // 繁體:兩星武將個數
+	LEADER_BOARD_ACTIVITY_PARTNER_RANK_THREE_STAR = 383, // 繁體:三星武將個數
+	LEADER_BOARD_ACTIVITY_PARTNER_RANK_FOUR_STAR = 384, // 繁體:四星武將個數
+	LEADER_BOARD_ACTIVITY_PARTNER_RANK_FIVE_STAR = 385, // 繁體:五星武將個數
+	LEADER_BOARD_ACTIVITY_PARTNER_RANK_SIX_STAR = 386, // 繁體:六星武將個數
+	LEADER_BOARD_ACTIVITY_PARTNER_RANK_SEVEN_STAR = 387, // 繁體:七星武將個數
+	LEADER_BOARD_ACTIVITY_PARTNER_EXP = 388, // 繁體:武將訓練累積數
+
+
+	LEADER_BOARD_ACTIVITY_TALENT_LEVEL = 389, // 繁體:天命等級
+	LEADER_BOARD_ACTIVITY_TALENT_RANK = 390, // 繁體:天命星級
+	LEADER_BOARD_ACTIVITY_TREASURE_SLICE = 391, // 繁體:寶物吞噬的次數
+	LEADER_BOARD_ACTIVITY_TREASURE_DIAMOND= 392, // 繁體:寶物鍛造的花費
+	
+	TERRITORYWAR_POWER_WEAKEN_PROPORTION = 393,
+	TERRITORYWAR_POWER_WEAKEN_LIMIT_TIMES = 394,
+	
+	LEADER_BOARD_ACTIVITY_PARTNER_GASHAPON_SINGAL 	= 395,//単抽計算回数
+	LEADER_BOARD_ACTIVITY_PARTNER_GASHAPON_TEN 		= 396,//10抽計算回数
+
+	LEAGUE_LEADER_CHANGE_TIME_LIMIT = 397,//更換公會會長時間限制
+	CP_RECOVER_TIME = 398,
+	
+	LEADER_BOARD_ACTIVITY_GASHAPON_ACTIVITY_COIN                    = 399,//Count from Activity Gached.
+	LEADER_BOARD_ACTIVITY_GASHAPON_MISSION_ONCE                     = 400,//數字計算初回
+	LEADER_BOARD_ACTIVITY_GASHAPON_MISSION_FULL_STAR                = 401,//數字計算3星
+	LEADER_BOARD_ACTIVITY_GASHAPON_MISSION_COMPLETE                 = 402,//數字計算徹底通關
+	LEADER_BOARD_ACTIVITY_GASHAPON_STORE_DIAMOND                    = 403,//單抽計算回數
+	LEADER_BOARD_ACTIVITY_GASHAPON_STORE_ACTIVITY_COIN              = 404,//單抽計算回数	
+
+	//Achivement
+	ACHIEVEMENT_RANDOM_OPEN_COUNT = 405,//成就開啟次數，只能是2,3,4,5
+	ANGEL_EYE_TREASURE_SPEND_TIME = 406, //聖眼淨化消耗時間
+	LEADER_BOARD_GASHAPON_ACTIVITY_COIN = 407, // 中式召籤令 的累加次数
+
+	TUTORIAL_CLEAR_FLAG_MAX = 408, //新手阶段数
+
+	//PartnerAwoken
+	PARTNER_LEVEL_AWOKEN = 409, //侠客觉醒增加的等级
+
+	//ARENA
+	ARENA_PT_BONUS = 410,
+
+	//BINGO ACTIVITY
+	REQUIRED_CHAT_POINT_PER_TIMES = 411,
+
+	TALENT_INITIAL_STAR_RANK = 412, // 天命 當英雄來到這個星等以後，天命才可以開始培養。預設是5星。
+
+	//Cobattle
+	COOPBATTLE_REVIVAL_COST = 413, //合戰復活消耗
+	COOPBATTLE_SUPPORT_POINT_MAX = 414, //合戰援助槽最大有幾個槽
+	COOPBATTLE_COST_AP = 415,  //合戰消耗體力
+	COOPBATTLE_JOIN_COLDDOWN = 416, //合戰加入冷卻時間
+
+	//Generating Magic Eyes Partner Gacha
+	RANDOM_ABILITY_AMOUNT_RARE1 = 417,
+	RANDOM_ABILITY_AMOUNT_RARE2 = 418,
+	RANDOM_ABILITY_AMOUNT_RARE3 = 419,
+	RANDOM_ABILITY_AMOUNT_RARE4 = 420,
+	RANDOM_ABILITY_AMOUNT_RARE5 = 421,
+	RANDOM_ABILITY_AMOUNT_RARE6 = 422,
+	
+	//翻翻樂
+	FLIP_GAME_GET_ITEM_ID = 423,
+	FLIP_GAME_GET_ONCE = 424,
+	
+	EQUIPMENT_INITIAL_STAR_RANK = 425,//裝備 當英雄來到這個星數後，裝備才可以開始鍛造
+	
+	NEWBIE_LEAGUE_MEMBER_MAX = 426,
+	
+	ITEM_TYPE_GEM_CLOSE = 427,
+	ITEM_TYPE_ACTIVITY_ITEM = 428,
+	ITEM_TYPE_ACTIVITY_TICKET = 429,
+}
+
+	
+	
+//服務器ID, 用來判斷回來的proto
+public enum SystemIdEnum
+{
+	/// <summary>
+	/// Values run from 0 to 59 with no gaps. Per the comment above, the number decides which
+	/// subsystem a returned reply belongs to, so changing one routes replies elsewhere. CHARACTER
+	/// is 0, which is also what an unset value reads as. New subsystems take 60 and up.
+	/// </summary>
+	CHARACTER =0,
+	MISSION =1,
+	MAIL=2,
+
+	DAILY_SIGN =3,
+	COBATTLE  =4,
+	FRIEND = 5,
+
+	BAG = 6,
+	KACHA = 7,
+	ACHIEVEMENT = 8,
+	BUSINESSMAN = 9,
+	PVP = 10,
+	ACTIVITY = 11,
+	ALBUM = 12,
+	NEWS = 13,
+	ASSOCIATION = 14,
+	INVITE_CODE = 15,
+	TRIAL_TOWER = 16,        //試煉之塔
+	STORE = 17,
+	INFINITE_BATTLE = 18,
+	EQUIPMENT  = 19,
+	TREASURE  = 20,
+	PET = 21,
+	PARACLETE = 22,
+	ANGEL_EYE = 23,
+	DAILY_MISSION = 24,
+	ACTIVITY_MISSION = 25,
+    IAP_STORE = 26,
+    MONEY_WINDOW = 27,
+	LEAGUE = 28,
+    ROOKIE_MISSION = 29,
+    CHARTS_ACTIVITY = 30,
+	SMELT_SYSTEM = 31,
+	EQUIP_WAREHOUSE_SYSTEM = 32,
+	EQUIP_WAREHOUSE_EQUIP = 33,
+	EQUIP_WAREHOUSE_TREASURE = 34,
+    EQUIP_WAREHOUSE_HOLY_TREASURE = 35,
+    SMELT_SLICE_COMPOSITE = 36,
+    SMELT_ITEM_COMPOSITE = 37,
+    SMELT_DECOMPOSITE = 38,
+    LEAGUE_TERRITORY_WAR = 39,
+	FACEBOOK_REWARD = 40,
+	VIP_REWARD = 41,
+	APPRAISAL = 42,
+	LEAGUE_TERRITORY_WAR_CROSS = 43,
+	ACCOUNT_INFO = 44,
+	MYCARD_BONUS = 45,
+	FIGHTING = 46,//for fight replay
+	LOGIN=47,	
+	BATTLE_SERVER_INFO = 48,
+	OPEN_ONLY = 49,
+	AWAKEN = 50,
+	MISSION_COMMON=51,
+	BUY_COIN=52,
+	CHAT = 53,
+	SELECTIVE_KIT = 54,
+	ACTIVE_PACKAGE = 55,
+	VIP_PACKAGE = 56,
+	BONDING = 57,
+	SMELT_SLICE_COMPOSITE_TREASURE = 58,
+	COBATTLE_CROSS = 59,
+}
+
+/*
+System window
+*/
+public enum SystemWindowEnum
+{
+	/// <summary>
+	/// Window IDs start at 1000, above every SystemIdEnum value (0–59), so the two sets of numbers
+	/// never coincide. Min holds the bottom value of that range.
+	/// </summary>
+	Min                   = 1000,
+	SystemTipWindow       = 1001,
+}
+
+/// <summary>
+/// There are no explicit values, so inactive is 0, active is 1 and activeAndOpen is 2. An unset
+/// field reads as inactive. Inserting a member before activeAndOpen shifts its number.
+/// </summary>
+public enum activityBannerStatus
+{
+	inactive,
+	active,
+	activeAndOpen
+};
+
+namespace AnimationOrTween
+{
+	/// <summary>
+	/// Toggle is 0 and therefore the default. Reverse and Forward are -1 and 1, so negating one
+	/// gives the other while Toggle stays 0.
+	/// </summary>
+	public enum Direction
+	{
+		Reverse = -1,
+		Toggle,
+		Forward,
+	}
+
+	/// <summary>
+	/// The values mirror Direction: -1 for reverse, 0 for none and 1 for forward. A condition and a
+	/// direction of the same sense therefore share an integer. DoNotDisable is the default.
+	/// </summary>
+	public enum DisableCondition
+	{
+		DisableAfterReverse = -1,
+		DoNotDisable,
+		DisableAfterForward,
+	}
+
+	/// <summary>
+	/// DoNothing is 0 and therefore the default. The others take 1 and 2 in declaration order.
+	/// </summary>
+	public enum EnableCondition
+	{
+		DoNothing = 0,
+		EnableThenPlay,
+		IgnoreDisabledState,
+	}
+	
+	/// <summary>
+	/// Values follow declaration order, from OnClick at 0 through OnSelectFalse at 13, and OnClick
+	/// is the default. Unity stores serialized enum fields as integers, so wherever a trigger is
+	/// saved that way, inserting or reordering members changes which trigger the saved data
+	/// selects.
+	/// </summary>
+	public enum Trigger
+	{
+		OnClick,
+		OnHover,
+		OnPress,
+		OnHoverTrue,
+		OnHoverFalse,
+		OnPressTrue,
+		OnPressFalse,
+		OnActivate,
+		OnActivateTrue,
+		OnActivateFalse,
+		OnDoubleClick,
+		OnSelect,
+		OnSelectTrue,
+		OnSelectFalse,
+	}
+}

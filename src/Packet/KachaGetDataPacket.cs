@@ -1,0 +1,19 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System;
+using TagName = ProtoBuf.ProtoMemberAttribute;
+namespace Packet
+{
+    /// <summary>
+    /// Carries no fields and serializes to zero bytes, apart from any kept unknown fields.
+    /// </summary>
+    [Serializable, ProtoContract(Name = @"KachaGetDataPacket")]
+    public class KachaGetDataPacket : IExtensible
+    {
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+}
