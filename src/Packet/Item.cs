@@ -26,4 +26,12 @@ namespace Packet
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
+
+    [Serializable, ProtoContract(Name = @"UseItemPacketRes")]
+    public class UseItemPacketRes : IExtensible
+    {
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 }

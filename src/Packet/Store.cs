@@ -875,6 +875,11 @@ namespace Packet
     [Serializable, ProtoContract(Name = @"Store")]
     public class Store : IExtensible
     {
+        [ProtoContract(Name = @"StoreType")]
+        public enum StoreType
+        {
+        }
+
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -898,6 +903,46 @@ namespace Packet
 
     [Serializable, ProtoContract(Name = @"CashGoodsOwned")]
     public class CashGoodsOwned : IExtensible
+    {
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [Serializable, ProtoContract(Name = @"BuyApPacketRes")]
+    public class BuyApPacketRes : IExtensible
+    {
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [Serializable, ProtoContract(Name = @"CashInfoFromBackendToClientPacket")]
+    public class CashInfoFromBackendToClientPacket : IExtensible
+    {
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [Serializable, ProtoContract(Name = @"CashRefreshVerPacket")]
+    public class CashRefreshVerPacket : IExtensible
+    {
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [Serializable, ProtoContract(Name = @"RefreshGoodsPacketRes")]
+    public class RefreshGoodsPacketRes : IExtensible
+    {
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [Serializable, ProtoContract(Name = @"StoreGoods")]
+    public class StoreGoods : IExtensible
     {
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)

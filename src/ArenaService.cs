@@ -1,0 +1,7 @@
+public class ArenaService
+{
+    public enum ChangeViewType
+    {
+        None,
+    }
+}

@@ -1,0 +1,7 @@
+public class AssetReq
+{
+}
+
+public class AssetReq<T>
+{
+}

@@ -1,0 +1,6 @@
+namespace Assets.Scripts.Battle.Event
+{
+    public class Observable
+    {
+    }
+}

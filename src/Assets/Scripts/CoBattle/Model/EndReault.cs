@@ -1,0 +1,6 @@
+namespace Assets.Scripts.CoBattle.Model
+{
+    public enum EndReault
+    {
+    }
+}

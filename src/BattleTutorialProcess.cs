@@ -1,0 +1,6 @@
+public class BattleTutorialProcess
+{
+    public enum tutorialStage
+    {
+    }
+}

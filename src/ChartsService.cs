@@ -1,0 +1,4 @@
+public class ChartsService
+{
+    public delegate void OnRefresh();
+}

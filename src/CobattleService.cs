@@ -1,0 +1,6 @@
+public class CobattleService
+{
+    public enum CobattleMissionType
+    {
+    }
+}

@@ -1,0 +1,17 @@
+namespace Com.Teldatia.Network
+{
+    public class Dispatcher
+    {
+        public class Hook
+        {
+        }
+    }
+
+    public interface IFilter
+    {
+    }
+
+    public enum MsgCode
+    {
+    }
+}

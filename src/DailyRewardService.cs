@@ -1,0 +1,10 @@
+public class DailyRewardService
+{
+    public enum SerialRewardState
+    {
+    }
+
+    public enum DailyRewardState
+    {
+    }
+}

@@ -1,0 +1,6 @@
+public class EquipWarehouseSystem
+{
+    public enum EquipWarehouseTagEnum
+    {
+    }
+}

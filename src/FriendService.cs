@@ -1,0 +1,6 @@
+public class FriendService
+{
+    public enum eFriendListStatus
+    {
+    }
+}

@@ -1,0 +1,6 @@
+public class HomepageEquipSystemVer5
+{
+    public enum EquipTagEnum
+    {
+    }
+}

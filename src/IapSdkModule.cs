@@ -1,0 +1,6 @@
+public class IapSdkModule
+{
+    public class sellItemDetail
+    {
+    }
+}

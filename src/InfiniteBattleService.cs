@@ -1,0 +1,6 @@
+public class InfiniteBattleService
+{
+    public enum InfoState
+    {
+    }
+}

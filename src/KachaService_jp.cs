@@ -1,0 +1,6 @@
+public class KachaService_jp
+{
+    public enum KachaType
+    {
+    }
+}

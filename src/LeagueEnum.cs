@@ -1,0 +1,6 @@
+public class LeagueEnum
+{
+    public enum eLeagueResearchType
+    {
+    }
+}

@@ -1,0 +1,6 @@
+public class LeagueService
+{
+    public enum CanNotDoReasonInLeagueBattle
+    {
+    }
+}

@@ -1,0 +1,6 @@
+public class MarqueeModule
+{
+    public class MarqueeMessage
+    {
+    }
+}

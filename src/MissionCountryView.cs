@@ -1,0 +1,6 @@
+public class MissionCountryView
+{
+    public enum mainMissionType
+    {
+    }
+}

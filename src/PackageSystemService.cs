@@ -1,0 +1,6 @@
+public class PackageSystemService
+{
+    public enum ConsumptionReturnStatus
+    {
+    }
+}

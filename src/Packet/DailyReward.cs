@@ -1,0 +1,29 @@
+using System;
+using ProtoBuf;
+
+namespace Packet
+{
+    [Serializable, ProtoContract(Name = @"DailyRewardListPacketRes")]
+    public class DailyRewardListPacketRes : IExtensible
+    {
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [Serializable, ProtoContract(Name = @"DailyRewardPacketRes")]
+    public class DailyRewardPacketRes : IExtensible
+    {
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [Serializable, ProtoContract(Name = @"SerialLoginRewardPacketRes")]
+    public class SerialLoginRewardPacketRes : IExtensible
+    {
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

@@ -1,0 +1,10 @@
+public class PartnerAwakeService
+{
+    public class PartnerAwakeMaterialData
+    {
+    }
+
+    public enum AwakeType
+    {
+    }
+}

@@ -1,0 +1,6 @@
+public class PartnerSystem
+{
+    public enum PageTag
+    {
+    }
+}

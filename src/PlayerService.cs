@@ -1,0 +1,6 @@
+public class PlayerService
+{
+    public enum EvaluationTriggerPointEnum_jp
+    {
+    }
+}

@@ -1,0 +1,6 @@
+public class SmeltSystemEntrance
+{
+    public enum SmeltSystemTagEnum
+    {
+    }
+}

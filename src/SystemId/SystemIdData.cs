@@ -1,0 +1,6 @@
+namespace SystemId
+{
+    public class SystemIdData
+    {
+    }
+}

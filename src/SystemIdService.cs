@@ -1,0 +1,6 @@
+public class SystemIdService
+{
+    public enum SystemOpenState
+    {
+    }
+}

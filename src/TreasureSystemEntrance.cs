@@ -1,0 +1,6 @@
+public class TreasureSystemEntrance
+{
+    public enum TreasureTagEnum
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Util.Collections
+{
+    public interface ISafeCache
+    {
+    }
+}

@@ -1,0 +1,6 @@
+public class VipService
+{
+    public class VipRewardInfo
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Weapon
+{
+    public enum WeaponType
+    {
+    }
+}
