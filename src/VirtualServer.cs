@@ -457,6 +457,12 @@ public partial class VirtualServer : INetwork
             case PacketType.JpKachaGetCoursePacket:
                 TeldatiaThread.Start(OnJpKachaGetCoursePacket(packet as JpKachaGetCoursePacket));
                 break;
+            case PacketType.LoopbackPacket:
+                TeldatiaThread.Start(OnLoopbackPacket(packet as LoopbackPacket));
+                break;
+            case PacketType.PingPacket:
+                TeldatiaThread.Start(OnPingPacket(packet as PingPacket));
+                break;
         }
     }
 

@@ -26,4 +26,28 @@ namespace Packet
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
+
+    [Serializable, ProtoContract(Name = @"DailyRewardListPacket")]
+    public class DailyRewardListPacket : IExtensible
+    {
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [Serializable, ProtoContract(Name = @"DailyRewardPacket")]
+    public class DailyRewardPacket : IExtensible
+    {
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [Serializable, ProtoContract(Name = @"SerialLoginRewardPacket")]
+    public class SerialLoginRewardPacket : IExtensible
+    {
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 }

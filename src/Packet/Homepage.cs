@@ -42,4 +42,20 @@ namespace Packet
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
+
+    [Serializable, ProtoContract(Name = @"GetBannerPacket")]
+    public class GetBannerPacket : IExtensible
+    {
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [Serializable, ProtoContract(Name = @"CheckSystemSwitchPacket")]
+    public class CheckSystemSwitchPacket : IExtensible
+    {
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 }
