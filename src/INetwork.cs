@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using MsgCode = Com.Teldatia.Network.MsgCode;
-using JSON = System.Object;
 
 public interface INetwork {
 	Action<bool> ConnectResponse{get;set;}

@@ -1,6 +1,5 @@
 using System;
 using MsgCode = Com.Teldatia.Network.MsgCode;
-using JSON = System.Object;
 
 public interface INetworkModule {
     

@@ -1,7 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
-using TagName = ProtoBuf.ProtoMemberAttribute;
 namespace Packet
 {
     /// <summary>

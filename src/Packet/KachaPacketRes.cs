@@ -3,7 +3,6 @@ using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using TagName = ProtoBuf.ProtoMemberAttribute;
 namespace Packet
 {
     /// <summary>
