@@ -57,7 +57,7 @@ public partial class VirtualServer
         return Reply<DailyRewardPacketRes>();
     }
 
-    IEnumerator OnSerialLogingRewardPacket(SerialLoginRewardPacket packet)
+    IEnumerator OnSerialLoginRewardPacket(SerialLoginRewardPacket packet)
     {
         return Reply<SerialLoginRewardPacketRes>();
     }
@@ -207,7 +207,7 @@ public partial class VirtualServer
         return Reply<GetInviteRewardPacketRes>();
     }
 
-    IEnumerator OnGetInvitedAchievedRewardPacket(GetInviteAchievedRewardPacket packet)
+    IEnumerator OnGetInviteAchievedRewardPacket(GetInviteAchievedRewardPacket packet)
     {
         return Reply<GetInviteAchievedRewardPacketRes>();
     }
@@ -332,7 +332,7 @@ public partial class VirtualServer
         return Reply<TrialTowerEndBattlePacketRes>();
     }
 
-    IEnumerator OnTrialTowerGetEnemypacket(TrialTowerGetEnemyPacket packet)
+    IEnumerator OnTrialTowerGetEnemyPacket(TrialTowerGetEnemyPacket packet)
     {
         return Reply<TrialTowerGetEnemyPacketRes>();
     }
@@ -627,7 +627,7 @@ public partial class VirtualServer
         return Reply<FriendGetListPacketRes>();
     }
 
-    IEnumerator OnCommunityBingAccountPacket(CommunityBindingAccountPacket packet)
+    IEnumerator OnCommunityBindingAccountPacket(CommunityBindingAccountPacket packet)
     {
         return Reply<CommunityBindingAccountPacketRes>();
     }
@@ -647,7 +647,7 @@ public partial class VirtualServer
         return Reply<GetDoubleRewardPacketRes>();
     }
 
-    IEnumerator OnGetBattlerServerInfoPacket(GetBattleServerInfoPacket packet)
+    IEnumerator OnGetBattleServerInfoPacket(GetBattleServerInfoPacket packet)
     {
         return Reply<GetBattleServerInfoPacketRes>();
     }

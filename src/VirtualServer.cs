@@ -76,7 +76,7 @@ public partial class VirtualServer : INetwork
                 TeldatiaThread.Start(OnDailyRewardPacket(packet as DailyRewardPacket));
                 break;
             case PacketType.SerialLoginRewardPacket:
-                TeldatiaThread.Start(OnSerialLogingRewardPacket(packet as SerialLoginRewardPacket));
+                TeldatiaThread.Start(OnSerialLoginRewardPacket(packet as SerialLoginRewardPacket));
                 break;
             case PacketType.BattlePacket:
                 TeldatiaThread.Start(OnBattlePacket(packet as BattlePacket));
@@ -176,7 +176,7 @@ public partial class VirtualServer : INetwork
                 TeldatiaThread.Start(OnGetInviteRewardPacket(packet as GetInviteRewardPacket));
                 break;
             case PacketType.GetInviteAchievedRewardPacket:
-                TeldatiaThread.Start(OnGetInvitedAchievedRewardPacket(packet as GetInviteAchievedRewardPacket));
+                TeldatiaThread.Start(OnGetInviteAchievedRewardPacket(packet as GetInviteAchievedRewardPacket));
                 break;
             case PacketType.GetInviteAchievedCountPacket:
                 TeldatiaThread.Start(OnGetInviteAchievedCountPacket(packet as GetInviteAchievedCountPacket));
@@ -251,7 +251,7 @@ public partial class VirtualServer : INetwork
                 TeldatiaThread.Start(OnTrialTowerEndBattlePacket(packet as TrialTowerEndBattlePacket));
                 break;
             case PacketType.TrialTowerGetEnemyPacket:
-                TeldatiaThread.Start(OnTrialTowerGetEnemypacket(packet as TrialTowerGetEnemyPacket));
+                TeldatiaThread.Start(OnTrialTowerGetEnemyPacket(packet as TrialTowerGetEnemyPacket));
                 break;
             case PacketType.TrialTowerStartSearchPacket:
                 TeldatiaThread.Start(OnTrialTowerStartSearchPacket(packet as TrialTowerStartSearchPacket));
@@ -434,7 +434,7 @@ public partial class VirtualServer : INetwork
                 TeldatiaThread.Start(OnFriendGetListPacket(packet as FriendGetListPacket));
                 break;
             case PacketType.CommunityBindingAccountPacket:
-                TeldatiaThread.Start(OnCommunityBingAccountPacket(packet as CommunityBindingAccountPacket));
+                TeldatiaThread.Start(OnCommunityBindingAccountPacket(packet as CommunityBindingAccountPacket));
                 break;
             case PacketType.CommunityGetFriendDataPacket:
                 TeldatiaThread.Start(OnCommunityGetFriendDataPacket(packet as CommunityGetFriendDataPacket));
@@ -446,7 +446,7 @@ public partial class VirtualServer : INetwork
                 TeldatiaThread.Start(OnGetDoubleRewardPacket(packet as GetDoubleRewardPacket));
                 break;
             case PacketType.GetBattleServerInfoPacket:
-                TeldatiaThread.Start(OnGetBattlerServerInfoPacket(packet as GetBattleServerInfoPacket));
+                TeldatiaThread.Start(OnGetBattleServerInfoPacket(packet as GetBattleServerInfoPacket));
                 break;
             case PacketType.JpKachaGetInfoPacket:
                 TeldatiaThread.Start(OnJpKachaGetInfoPacket(packet as JpKachaGetInfoPacket));
